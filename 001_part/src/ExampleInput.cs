@@ -1,0 +1,61 @@
+using UnityEngine;
+
+[System.Serializable]
+public class ExampleInput : MonoBehaviour
+{
+	public Rect touchSensitiveArea;
+	private int mouseStartArea;
+	private int[] fingerStartArea;
+	public Transform target;
+	private float startAngle;
+	
+	// Update is called once per frame
+	public virtual void Update ()
+	{
+		// The array only grows, never shrinks, so slots keep state when fewer fingers are down.
+		if (fingerStartArea == null || fingerStartArea.Length < Input.touchCount)
+		{
+			System.Array.Resize(ref fingerStartArea, Input.touchCount);
+		}
+		int i = 0;
+		for (i=0; i < Input.touchCount; i++)
+		{
+			Touch touchStart = Input.touches[i];
+			// finger one started touch somewhere on the screen
+			if(touchStart.phase == TouchPhase.Began)
+			{
+				// 1 marks a touch that began inside the area, 2 outside, 0 after release; only 1
+				// rotates.
+				if(touchStart.position.x >= touchSensitiveArea.xMin && touchStart.position.x <= touchSensitiveArea.xMax && touchStart.position.y >= touchSensitiveArea.y && touchStart.position.y <= touchSensitiveArea.yMax)
+				{	// we are within the touch area
+					fingerStartArea[i] = 1;
+					Debug.Log("in area");
+				}
+				else
+				{	// we're outside the touch area
+					fingerStartArea[i] = 2;
+					Debug.Log("outside area");
+				}
+				// This value is saved but never read here.
+				startAngle = target.eulerAngles.y;
+			}
+			// finger is either moving or staying stationary
+			else if(touchStart.phase == TouchPhase.Stationary || touchStart.phase == TouchPhase.Moved)
+			{	// rotate target so that finger x - pos == target rotation
+				if(fingerStartArea[i] == 1)
+				{
+					Vector3 angles = target.eulerAngles;
+					// Finger x maps linearly to yaw, e.g. x = 480 on a 960-wide screen gives 180
+					// degrees.
+					angles.y = Mathf.Lerp(0, 360, (touchStart.position.x / Screen.width));
+					target.eulerAngles = angles;
+				}
+			}
+			// finger has been removed from the screen
+			else if(touchStart.phase == TouchPhase.Ended)
+			{
+				fingerStartArea[i] = 0;
+			}
+		}	
+	}
+}

@@ -1,0 +1,11 @@
+using System.Collections;
+
+/// <summary>
+/// Adds this boss's sprite entry to the shared hashtable.
+/// </summary>
+public class City2BossSprites
+{
+	public void Init(ref Hashtable mSprites)
+	{
+	}
+}

@@ -1,0 +1,6 @@
+public class CourierNewBold_26Font : BitmapFontBase
+{
+    public override void InitFont()
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class CourierNew_18Font : BitmapFontBase
+{
+    public override void InitFont()
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class CourierNew_24Font : BitmapFontBase
+{
+    public override void InitFont()
+    {
+    }
+}

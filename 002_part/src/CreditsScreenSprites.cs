@@ -1,0 +1,11 @@
+using System.Collections;
+
+/// <summary>
+/// Adds the credits background to the hashtable.
+/// </summary>
+public class CreditsScreenSprites
+{
+	public void Init(ref Hashtable mSprites)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System.Collections;
+
+public class HD_TitleSprites
+{
+    public void Init(ref Hashtable mSprites)
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Collections;
+
+public class LoadingBarSprites
+{
+    public void Init(ref Hashtable mSprites)
+    {
+    }
+}

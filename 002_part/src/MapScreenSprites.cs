@@ -1,0 +1,8 @@
+using System.Collections;
+
+public class MapScreenSprites
+{
+    public void Init(ref Hashtable mSprites)
+    {
+    }
+}

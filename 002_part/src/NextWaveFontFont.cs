@@ -1,0 +1,6 @@
+public class NextWaveFontFont : BitmapFontBase
+{
+    public override void InitFont()
+    {
+    }
+}

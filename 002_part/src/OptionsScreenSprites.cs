@@ -1,0 +1,8 @@
+using System.Collections;
+
+public class OptionsScreenSprites
+{
+    public void Init(ref Hashtable mSprites)
+    {
+    }
+}

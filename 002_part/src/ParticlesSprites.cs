@@ -1,0 +1,8 @@
+using System.Collections;
+
+public class ParticlesSprites
+{
+    public void Init(ref Hashtable mSprites)
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class StanHand34Font : BitmapFontBase
+{
+    public override void InitFont()
+    {
+    }
+}

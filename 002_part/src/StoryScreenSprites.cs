@@ -1,0 +1,8 @@
+using System.Collections;
+
+public class StoryScreenSprites
+{
+    public void Init(ref Hashtable mSprites)
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Collections;
+
+public class SuccessRankingsSprites
+{
+    public void Init(ref Hashtable mSprites)
+    {
+    }
+}

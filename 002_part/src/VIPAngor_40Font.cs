@@ -1,0 +1,6 @@
+public class VIPAngor_40Font : BitmapFontBase
+{
+    public override void InitFont()
+    {
+    }
+}

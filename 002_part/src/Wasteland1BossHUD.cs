@@ -1,0 +1,8 @@
+public class Wasteland1BossHUD : HUDSpritesBase
+{
+    public HSpriteData mLevel_7_to_9;
+    public HSpriteData[] mSprites;
+
+    public override void InitSprites()
+    { mSprites = new HSpriteData[1]; }
+}

@@ -1,0 +1,6 @@
+public class level13Splines : SplinesBase
+{
+    public override void Init(float x1, float y1, float x2, float y2)
+    {
+    }
+}

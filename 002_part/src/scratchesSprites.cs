@@ -1,0 +1,8 @@
+using System.Collections;
+
+public class scratchesSprites
+{
+    public void Init(ref Hashtable mSprites)
+    {
+    }
+}
