@@ -1,14 +1,8 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ExampleGUI : MonoBehaviour
+public partial class ExampleGUI : MonoBehaviour
 {
-	public string titleImgName;
-	public Rect titleImgRect;
-	private Texture2D titleImg;
-	private bool showTitleImage;
-	public string skinName;
-	private GUISkin guiSkin;
 	public Rect buttonRect;
 	private Rect buttonRectFinal;
 

@@ -1,14 +1,9 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ExampleInput : MonoBehaviour
+public partial class ExampleInput : MonoBehaviour
 {
-	public Rect touchSensitiveArea;
-	private int mouseStartArea;
-	private int[] fingerStartArea;
-	public Transform target;
-	private float startAngle;
-	
+
 	// Update is called once per frame
 	public virtual void Update ()
 	{
@@ -26,7 +21,9 @@ public class ExampleInput : MonoBehaviour
 			{
 				// 1 marks a touch that began inside the area, 2 outside, 0 after release; only 1
 				// rotates.
-				if(touchStart.position.x >= touchSensitiveArea.xMin && touchStart.position.x <= touchSensitiveArea.xMax && touchStart.position.y >= touchSensitiveArea.y && touchStart.position.y <= touchSensitiveArea.yMax)
+				// The area is in fractions of the screen, so the touch is compared as one too.
+				Vector2 touchArea = new Vector2(touchStart.position.x / Screen.width, touchStart.position.y / Screen.height);
+				if(touchArea.x >= touchSensitiveArea.xMin && touchArea.x <= touchSensitiveArea.xMax && touchArea.y >= touchSensitiveArea.y && touchArea.y <= touchSensitiveArea.yMax)
 				{	// we are within the touch area
 					fingerStartArea[i] = 1;
 					Debug.Log("in area");

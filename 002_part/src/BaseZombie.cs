@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using Extensions;
 
 /// <summary>
 /// Base for every walker type. Subclasses override SetPath, Logic, the Logic prefix and suffix
@@ -111,6 +110,10 @@ public class BaseZombie
     public BaseZombie(string name)
 	{
         
+    }
+
+    public BaseZombie()
+	{
     }
 
 

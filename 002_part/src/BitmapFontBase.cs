@@ -145,6 +145,15 @@ public class BitmapFontBase
 	
 	}
 
+//====================================================
+	/// <summary>
+	/// For the fonts: their object is named after the font, with no texture yet.
+	/// </summary>
+	public BitmapFontBase() : this("BitmapFont", null, Vector3.zero, 0)
+	{
+	mgoFont.name = GetType().Name;
+	}
+
 //====================================================    
     public BitmapFontBase(string idName, Material tmat, Texture fontTexture, Vector3 pos, int layer)
     {
@@ -267,5 +276,15 @@ public void SetText(string newText)
 {
 
 		mText = newText;
+}
+
+//====================================================
+/// <summary>
+/// Sets the text; bVisible shows or hides the text's object.
+/// </summary>
+public void SetText(string newText, bool bVisible)
+{
+	SetText(newText);
+	mgoFont.active = bVisible;
 }
 }

@@ -113,8 +113,25 @@ void InitLetterData(Vector2 offset)
 //====================================================
 void Awake()
 	{
-	
+	gameObject.AddComponent("MeshFilter");
+	gameObject.AddComponent("MeshRenderer");
+	mesh = ((MeshFilter)GetComponent("MeshFilter")).mesh;
+	rndr = (MeshRenderer)GetComponent("MeshRenderer");
+	}
 
+//====================================================
+public enum eJustification { JustCenter }
+
+public void SetJustification(eJustification just)
+	{
+	mJust = (int)just;
+	}
+
+//====================================================
+// Erases the text's mesh.
+void ErasePoly()
+	{
+	mesh.Clear();
 	}
 
 //====================================================

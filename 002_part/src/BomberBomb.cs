@@ -30,8 +30,9 @@ public class BomberBomb
 //-----------------------------------------------------
 public void update()
 {
-	// Spins even after death, so mMesh must not be touched once destroyed.
-	mMesh.transform.Rotate(new Vector3(0, 0, 1), 5.0f);
+	// Spins until its mesh is destroyed.
+	if(mMesh)
+		mMesh.transform.Rotate(new Vector3(0, 0, 1), 5.0f);
 
 		if(!mDead)
 		{
@@ -63,8 +64,8 @@ public void update()
 				mGameData.ScoreMultiplier += 1;
 	
 			// Restarts the kill timer so repeated explosions keep extending it.
-			GameData.Instance.mHostRef.mGTimers.KillTimer(GameData.Instance.mHostRef.KillTimer);
-			GameData.Instance.mHostRef.KillTimer = GameData.Instance.mHostRef.mGTimers.CreateTimer(2.0f, 1.0f, 55.0f);
+			GameData.Instance.mHostRef.mTimers.KillTimer(GameData.Instance.mHostRef.KillTimer);
+			GameData.Instance.mHostRef.KillTimer = GameData.Instance.mHostRef.mTimers.CreateTimer(2.0f, 1.0f, 55.0f);
 			
 			
 			GameObject.Destroy(mMesh);

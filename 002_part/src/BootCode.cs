@@ -11,7 +11,7 @@ public class BootCode : MonoBehaviour
     private bool bLoadedData;
 
     /// <summary>
-    /// Switches to the front-end scene; nothing in this file calls it.
+    /// Switches to the front-end scene, once the splash is up.
     /// </summary>
     void OnSuccess()
     {
@@ -70,5 +70,9 @@ public class BootCode : MonoBehaviour
         // High layer value keeps the splash drawn above other HUD quads.
         HQ.SetLayer(500, 20);
         HQ.SetParent(go1);
+
+        // Once the splash is up, on to the front end.
+        yield return null;
+        OnSuccess();
     }
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using Extensions;
 
 /// <summary>
 /// A crate that falls, using gravity and velocity, and cycles through the entries of mCrateTypes.

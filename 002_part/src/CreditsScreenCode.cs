@@ -51,6 +51,16 @@ void PlaySFX(AudioClip sfxClip)
 
 void Start()
 	{
+	SetupManagers();
+	GameObject go = new GameObject("LSPScreen", typeof(HD_LevelSelect1HUD));
+	go.transform.parent = transform;
+	goLSPScreen = (HD_LevelSelect1HUD)go.GetComponent("HD_LevelSelect1HUD");
+	}
+
+// Sent upwards by goLSPScreen: back to the front end.
+void OnBackButton()
+	{
+	Application.LoadLevel("XXFrontEnd");
 	}
 
 void DoClickChecks()
@@ -71,9 +81,9 @@ void DoClickChecks()
 }
 
 /// <summary>
-/// Not a Unity message name, so this only runs if called by other code.
+/// Unity's per-step callback: handles the click of the step.
 /// </summary>
-void OnFixedUpdate()
+void FixedUpdate()
 	{
 	if(mClickData.bHitRay)
 		{

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Keeps its own Transform reference and a flag that togglePauseRotation is named to flip. Neither
-/// is assigned in the code here.
+/// Turns its own Transform about y at speed degrees a second; togglePauseRotation pauses or resumes
+/// it.
 /// </summary>
 public class CubeRotator : MonoBehaviour
 {
@@ -11,14 +11,20 @@ public class CubeRotator : MonoBehaviour
     private bool shouldRotate;
 
     void Start()
-    { }
+    {
+        cube = transform;
+        shouldRotate = true;
+    }
 
     void Update()
     {
+        if (shouldRotate)
+            cube.Rotate(Vector3.up, speed * Time.deltaTime);
     }
 
     public void togglePauseRotation()
     {
+        shouldRotate = !shouldRotate;
     }
 
 }

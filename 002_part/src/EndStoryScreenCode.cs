@@ -70,6 +70,17 @@ void PlaySFX(AudioClip sfxClip)
 
 void Start()
 	{
+	SetupManagers();
+	GameObject go = new GameObject("LSPScreen", typeof(HD_LevelSelect1HUD));
+	go.transform.parent = transform;
+	goLSPScreen = (HD_LevelSelect1HUD)go.GetComponent("HD_LevelSelect1HUD");
+	PlayTune1(mTune1);
+	}
+
+// Sent upwards by goLSPScreen: back to the front end.
+void OnBackButton()
+	{
+	Application.LoadLevel("XXFrontEnd");
 	}
 
 void DoClickChecks()
@@ -90,9 +101,9 @@ void DoClickChecks()
 }
 
 /// <summary>
-/// Not a Unity message name, so this runs only when called explicitly.
+/// Unity's per-step callback: handles the click of the step.
 /// </summary>
-void OnFixedUpdate()
+void FixedUpdate()
 	{
 	if(mClickData.bHitRay)
 		{

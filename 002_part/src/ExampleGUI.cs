@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Shows a title image and applies a GUI skin; both are referred to by file name.
 /// </summary>
-public class ExampleGUI : MonoBehaviour
+public partial class ExampleGUI : MonoBehaviour
 {
 	/// <summary>
 	/// The name includes the extension, so whatever loads it must expect the full file name.
@@ -22,16 +22,4 @@ public class ExampleGUI : MonoBehaviour
 	public string skinName = "exampleGUISkin.guiskin";
 
 	private GUISkin guiSkin;
-
-	private void Start()
-	{
-	}
-
-	private void LoadImages()
-	{
-	}
-
-	private void OnGUI()
-	{
-	}
 }

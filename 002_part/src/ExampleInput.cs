@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class ExampleInput : MonoBehaviour
+public partial class ExampleInput : MonoBehaviour
 {
 	/// <summary>
 	/// This rectangle is given in fractions of the screen: x 0.1 to 0.9 and y 0.5 to 0.9.
@@ -17,8 +17,4 @@ public class ExampleInput : MonoBehaviour
 	public Transform target;
 
 	private float startAngle;
-
-	private void Update()
-	{
-	}
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using yesInterface;
 
 public partial class FrontEndCode : MonoBehaviour
 {
@@ -138,6 +137,16 @@ void PlaySFX(AudioClip sfxClip)
 
 
 //------------------
+void Start()
+	{
+	mOBJC = new OBJInterface();
+	goTryDialog = (TryDialogHUD)new GameObject("TryDialog", typeof(TryDialogHUD)).GetComponent("TryDialogHUD");
+	SetupManagers();
+	LockGameObjects();
+	PlayTune1();
+	DisplayNextAchievement();
+	}
+
 void Awake()
 	{
 	return;
@@ -160,8 +169,8 @@ void DoClickChecks()
 	}
 	
 //-------------------
-// OnFixedUpdate
-void OnFixedUpdate()
+// FixedUpdate
+void FixedUpdate()
 	{
 	
 	mCacheTime += Time.deltaTime;
@@ -246,6 +255,7 @@ scratchesHUD goScratches;
 
 float mHD;
 OBJInterface mOBJC;
+TryDialogHUD goTryDialog;
 
 enum Language { NotSet, English, USA, French, German, Spanish };
 

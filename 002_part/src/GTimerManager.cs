@@ -10,6 +10,13 @@ public class GTimerItem
 	public bool bAsked;
 	public int mPauseCounter;
 
+        /// <summary>
+        /// A timer of the given length, counting up from 0 at speed 1.
+        /// </summary>
+        public GTimerItem(float _maxTime) : this(0.0f, 1.0f, _maxTime, 1.0f)
+        {
+        }
+
         public GTimerItem(float _time, float _speed, float _maxTime, float _dir)
         {
           mTime = _time;
@@ -23,7 +30,17 @@ public class GTimerItem
 
 public class GTimers : MonoBehaviour
 {
-public ArrayList mItems;
+public ArrayList mItems = new ArrayList();
+
+/// <summary>
+/// Makes a timer, adds it to the running ones and hands it back.
+/// </summary>
+public GTimerItem CreateTimer(float _maxTime, float _speed, float _dir)
+	{
+	GTimerItem item = new GTimerItem(0.0f, _speed, _maxTime, _dir);
+	mItems.Add(item);
+	return item;
+	}
 
 public void KillAllTimers()
 	{

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 public partial class GameCode : MonoBehaviour {
 
-	private GameData mGameData;
+	public GameData mGameData;
 	private ClickData mClickData;
 
 	private AssetPack mAssets;
@@ -224,6 +224,21 @@ public partial class GameCode : MonoBehaviour {
 	
 	private GameObject mTradeGO = null;
 
+	/// <summary>
+	/// Set when the coins must look GameCode up again.
+	/// </summary>
+	public bool bForceChange;
+
+	/// <summary>
+	/// The bullets in flight, stepped each frame, and what the projectiles use to fire and blow up.
+	/// </summary>
+	private ArrayList mBullets = new ArrayList();
+	public GameObject BulletPrefab;
+	public Towers fighterTurret;
+	public int numExplosions;
+	public GTimerItem KillTimer;
+	public List<CloudItem> cloudList = new List<CloudItem>();
+
 	private bool mLastClickPressed;
 	
 	/// <summary>
@@ -248,7 +263,12 @@ public partial class GameCode : MonoBehaviour {
 	}
 	
 	private void SetupManagers(){
+		mClickData = (ClickData)GameObject.Find("ClickDataS").GetComponent("ClickData");
+		mGameData  = GameData.Instance;
+		mAssets = (AssetPack)GameObject.Find("AssetPack").GetComponent("AssetPack");
 		
+		mSFXOn = PlayerPrefs.GetInt("SFXOn");
+		mMusicOn = PlayerPrefs.GetInt("MusicOn");
 	}
 	
 	private void LoadScreenWipes(){
@@ -269,15 +289,22 @@ public partial class GameCode : MonoBehaviour {
 	}
 
 	private void PlayClickSFX(){
-		
+		if(mSFXOn != 0)
+			PlaySFX(mClickSfx);
 	}
 
 	private void PlayBackSFX(){
-		
+		if(mSFXOn != 0)
+			PlaySFX(mBackSfx);
 	}
 	
 	public void PlaySFX(AudioClip sfxClip){
-		
+		if(mSFXOn != 0)
+			mGameData.gSFXObject.audio.PlayOneShot(sfxClip, GameData.Instance.sfxVolSlider.scrollBarValue);
+	}
+
+	public void PlayExplodeSounds(float z){
+		PlaySFX(mBigBangSFX);
 	}
 
 	public void PlaySFXSolo(AudioClip sfxClip){
@@ -285,14 +312,16 @@ public partial class GameCode : MonoBehaviour {
 	}
 	
 	void Start () {
-		
+		SetupManagers();
+		mTimers = (GTimers)gameObject.AddComponent("GTimers");
+		mGameData.mHostRef = this;
 	}
 
 	void Awake(){
 		
 	}
 	
-	void OnFixedUpdate(){
+	void FixedUpdate(){
 	}
 	
 	void OnApplicationQuit(){
@@ -407,7 +436,21 @@ public partial class GameCode : MonoBehaviour {
 	}
 
 	void Update(){
-		
+		for(int i = 0; i < mBullets.Count; i++){
+			((Bullet)mBullets[i]).update();
+		}
+		for(int i = mBullets.Count - 1; i >= 0; i--){
+			if(((Bullet)mBullets[i]).mDead)
+				mBullets.RemoveAt(i);
+		}
+	}
+
+	/// <summary>
+	/// Fires a bullet on a copy of the prefab; the number is its place in the list.
+	/// </summary>
+	public int AddBullet(GameObject prefab, Vector3 position, Vector3 heading, float strength, Bullet.BType btype){
+		mBullets.Add(new Bullet((GameObject)Instantiate(prefab), position, heading, strength, btype));
+		return mBullets.Count - 1;
 	}
 	
 	public void DisplayInfoDlg(int dlgNr){
@@ -446,6 +489,13 @@ public partial class GameCode : MonoBehaviour {
 		}
 	}
 
+	/// <summary>
+	/// Turns the main camera to the given euler angles.
+	/// </summary>
+	public void TiltCameraForPB(Vector3 angles){
+		Camera.main.transform.eulerAngles = angles;
+	}
+
 	public void DisplayNextWaveMessage(float seconds){
 	}
 
@@ -454,4 +504,12 @@ public partial class GameCode : MonoBehaviour {
 	
 	public void CreateTransporterFlare(Vector3 pos){
 	}
+}
+
+/// <summary>
+/// A cloud of the level: its object and its HUD quad.
+/// </summary>
+public class CloudItem {
+	public GameObject mCloudObject;
+	public HUDQuad mGOHUD;
 }

@@ -4,6 +4,36 @@ using System.Collections;
 
 public class GameData : MonoBehaviour
 {
+	/// <summary>
+	/// The one GameData, made in Boot and kept across loads.
+	/// </summary>
+	public static GameData Instance;
+	
+	/// <summary>
+	/// The GameCode that hosts the current game, for the projectiles to call back.
+	/// </summary>
+	public GameCode mHostRef;
+	
+	/// <summary>
+	/// Carries the AudioSource the screens play their sounds on.
+	/// </summary>
+	public GameObject gSFXObject;
+	public VolumeSlider sfxVolSlider = new VolumeSlider();
+	
+	public AudioClip mFrontendTuneOne;
+	public float frontendtuneone_vol;
+	
+	public int mCurTotalScore, mLevelLives, mLevelsComplete, mLevelPoints, mLevelScore;
+	public int mNewBadges;
+	
+	/// <summary>
+	/// How far a bullet and a bazooka shell move in one update.
+	/// </summary>
+	public float bullet_move = 10.0f;
+	public float bazooka_shell_move = 5.0f;
+	public int ScoreMultiplier = 1;
+	public int liveOrbitHero;
+	
 	public bool mJustStory, mJustMovie;
 	
 	public bool	mFailed;
@@ -127,6 +157,34 @@ public class GameData : MonoBehaviour
 	
 	void Awake()
 	{
+		Instance = this;
+		DontDestroyOnLoad(this);
+		gSFXObject = new GameObject("gSFXObject", typeof(AudioSource));
+		DontDestroyOnLoad(gSFXObject);
+		sfxVolSlider.scrollBarValue = mSFXVolume;
+	}
+	
+	/// <summary>
+	/// Plays the clip as the music, on GameData's own AudioSource.
+	/// </summary>
+	public void PlayNewSong(AudioClip clip, float volume)
+	{
+		audio.clip = clip;
+		audio.volume = volume;
+		audio.Play();
+		mMusicPlaying = true;
+	}
+	
+	/// <summary>
+	/// Writes the save data through PlayerPrefs and saves them.
+	/// </summary>
+	public void SaveGame()
+	{
+		foreach(DictionaryEntry entry in miOSSaveData)
+		{
+			PlayerPrefs.SetString((string)entry.Key, entry.Value.ToString());
+		}
+		PlayerPrefs.Save();
 	}
 	
 	public void ClearUniversalData()
@@ -160,4 +218,12 @@ public class GameData : MonoBehaviour
 	public void KillBonus(float splineTime)
 	{
 	}
+}
+
+/// <summary>
+/// The SFX volume slider; scrollBarValue is the volume, 0 to 1.
+/// </summary>
+public class VolumeSlider
+{
+	public float scrollBarValue;
 }

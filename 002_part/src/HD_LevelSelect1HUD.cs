@@ -42,6 +42,18 @@ public class HD_LevelSelect1HUD : HUDSpritesBase
 	public HSpriteData[] mSprites;
 
 	/// <summary>
+	/// Button 7, on an object under the screen's.
+	/// </summary>
+	public HUDButtonBase goButton7;
+
+	void Awake()
+	{
+		UnityEngine.GameObject go = new UnityEngine.GameObject("Button7", typeof(HUDButtonBase));
+		go.transform.parent = transform;
+		goButton7 = (HUDButtonBase)go.GetComponent("HUDButtonBase");
+	}
+
+	/// <summary>
 	/// Sets up the level select sprites.
 	/// </summary>
 	public override void InitSprites()

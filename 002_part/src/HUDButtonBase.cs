@@ -1,10 +1,21 @@
 using UnityEngine;
 
+public delegate void OnClicked(HUDButtonBase button);
+
 public partial class HUDButtonBase : HUDSpritesBase {
 	/// <summary>
 	/// Subscribers are notified through this event when the button is clicked.
 	/// </summary>
 	public event OnClicked onClicked;
+	
+	/// <summary>
+	/// Tells the subscribers that the button was clicked.
+	/// </summary>
+	public void Clicked()
+	{
+		if(onClicked != null)
+			onClicked(this);
+	}
 	
 	public override void Destroy()
 	{}
@@ -12,7 +23,9 @@ public partial class HUDButtonBase : HUDSpritesBase {
 	public void Half(){}
 
     public void ShowButton(bool bShow)
-	{}
+	{
+		enabled = bShow;
+	}
 
     public void FreezeButton(bool bFreeze)
 	{}

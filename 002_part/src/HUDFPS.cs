@@ -13,8 +13,21 @@ public class HUDFPS : MonoBehaviour
 	public string textDisplay = "";
 
 	void Start () {
+		timeleft = updateInterval;
 	}
 	
+	/// <summary>
+	/// Counts frames and time; each updateInterval, writes the frames per second to textDisplay.
+	/// </summary>
 	void Update () {
+		timeleft -= Time.deltaTime;
+		accum += Time.deltaTime;
+		++frames;
+		if(timeleft <= 0f) {
+			textDisplay = (frames / accum).ToString("F2") + " FPS";
+			timeleft = updateInterval;
+			accum = 0f;
+			frames = 0;
+		}
 	}
 }

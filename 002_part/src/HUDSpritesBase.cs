@@ -2,6 +2,15 @@ using UnityEngine;
 using System.Collections;
 
 public class HSpriteData {
+	public string mName;
+	
+	/// <summary>
+	/// A sprite of the atlas, known by its name there.
+	/// </summary>
+	public HSpriteData(string name) {
+		mName = name;
+	}
+	
 	/// <summary>
 	/// The arguments are not stored, so every instance is identical whatever values are passed.
 	/// </summary>
@@ -20,16 +29,16 @@ public class AAPoints {
 	public float y4;
 }
 
-public class HUDQuad {
+public class HUDQuad : MonoBehaviour {
 	public HSpriteData mSD;
 	public HUDSpritesBase mOwner;
 	
 	private bool mVisible;
 	/// <summary>
-	/// Setters are write-only and empty, so assigning visible, mirror, flip, rot or layer changes
-	/// nothing.
+	/// visible shows or hides the quad's object; the other setters are write-only and empty, so
+	/// assigning mirror, flip, rot or layer changes nothing.
 	/// </summary>
-	public bool visible { set { } }
+	public bool visible { set { mVisible = value; gameObject.active = value; } }
 	
 	private bool mMirror;
 	public bool mirror { set { } }
@@ -61,12 +70,64 @@ public class HUDQuad {
 	}
 	
 	/// <summary>
+	/// What the Set* methods were given, kept to be read back.
+	/// </summary>
+	public int mScreenMode;
+	public Material mMaterial;
+	public int mlayer, mdepth;
+	public float[] mWaveData;
+	
+	public void SetScreenMode(int mode) {
+		mScreenMode = mode;
+	}
+	
+	public void SetSize(float width, float height) {
+		transform.localScale = new Vector3(width, height, 1.0f);
+	}
+	
+	public void SetPos(Vector3 newPos) {
+		transform.position = newPos;
+	}
+	
+	public void SetPosX(float x) {
+		transform.position = new Vector3(x, transform.position.y, transform.position.z);
+	}
+	
+	/// <summary>
+	/// A material made from the template, showing the texture of that name.
+	/// </summary>
+	public void SetMaterial(string textureName, string templateName) {
+		mMaterial = new Material(Shader.Find(templateName));
+		SetTexture(textureName);
+	}
+	
+	public void SetTexture(string textureName) {
+		if(!mMaterial)
+			mMaterial = new Material(Shader.Find("XXChromeTemplate"));
+		mMaterial.mainTexture = (Texture)Resources.Load(textureName);
+		mMaterial.name = textureName;
+	}
+	
+	public void SetLayer(int newLayer, int depth) {
+		mlayer = newLayer;
+		mdepth = depth;
+	}
+	
+	public void SetParent(GameObject parentObj) {
+		transform.parent = parentObj.transform;
+	}
+	
+	public void SetWaveData(int waves, float amplitude, float speed, float phase, int mode) {
+		mWaveData = new float[] { waves, amplitude, speed, phase, mode };
+	}
+	
+	/// <summary>
 	/// Only the scale, offset, pos and color setters set this true; nothing shown clears it.
 	/// </summary>
 	public bool mDirty = false;
 }
 
-public class HUDSpritesBase {
+public class HUDSpritesBase : MonoBehaviour {
 
 	/// <summary>
 	/// Picks how the quads mix with the scene; TINTABLE goes with SetEmissionColor.
@@ -93,14 +154,38 @@ public class HUDSpritesBase {
 	public ArrayList mSpriteData;
 	
 	/// <summary>
-	/// Second overload takes a ready material instead of a blend type; both constructors are empty,
-	/// so mItems and mSpriteData stay null.
+	/// For a HUD added to an object as a component; its own object is that one.
 	/// </summary>
-	public HUDSpritesBase(string idName, Texture hudTexture, BlendType blendType, Vector3 pos, int layer) {}
+	public HUDSpritesBase() {}
+	
+	/// <summary>
+	/// Builds the HUD's own object, with a mesh and the texture at pos. The second overload takes a
+	/// ready material instead of a blend type and is empty, so mItems and mSpriteData stay null.
+	/// </summary>
+	public HUDSpritesBase(string idName, Texture hudTexture, BlendType blendType, Vector3 pos, int layer) {
+		mgoHUD = new GameObject(idName, typeof(MeshFilter), typeof(MeshRenderer));
+		mesh = ((MeshFilter)mgoHUD.GetComponent("MeshFilter")).mesh;
+		rndr = (MeshRenderer)mgoHUD.GetComponent("MeshRenderer");
+		mat = new Material(Shader.Find(blendType.ToString()));
+		mHUDTexture = mat.mainTexture = hudTexture;
+		rndr.material = mat;
+		mgoHUD.transform.position = pos;
+		mEnabled = true;
+	}
 	
 	public HUDSpritesBase(string idName, Texture hudTexture, Material tmat, Vector3 pos, int layer) {}
 	
-	public bool enabled { set { } }
+	/// <summary>
+	/// Shows or hides the HUD's object.
+	/// </summary>
+	public bool enabled { set { mEnabled = value; (mgoHUD ? mgoHUD : gameObject).active = value; } }
+	
+	/// <summary>
+	/// Sets the HUD's sprites up.
+	/// </summary>
+	public void Init() {
+		InitSprites();
+	}
 	
 	public void AddCollision() {}
 	

@@ -30,22 +30,40 @@ public class HelpScreenCode : MonoBehaviour
 
 	void SetupManagers()
 	{
+		mClickData = (ClickData)GameObject.Find("ClickDataS").GetComponent("ClickData");
+		mGameData  = GameData.Instance;
+		mAssets = (AssetPack)GameObject.Find("AssetPack").GetComponent("AssetPack");
+		
+		mSFXOn = PlayerPrefs.GetInt("SFXOn");
+		mMusicOn = PlayerPrefs.GetInt("MusicOn");
 	}
 	
 	void PlayClickSFX()
 	{
+		if(mSFXOn != 0)
+			PlaySFX(mClickSfx);
 	}
 	
 	void PlayBackSFX()
 	{
+		if(mSFXOn != 0)
+			PlaySFX(mBackSfx);
 	}
 	
 	void PlaySFX (AudioClip sfxClip)
 	{
+		if(mSFXOn != 0)
+			mGameData.gSFXObject.audio.PlayOneShot(sfxClip, GameData.Instance.sfxVolSlider.scrollBarValue);
 	}
 	
 	void Start ()
 	{
+		SetupManagers();
+		GameObject go = new GameObject("LSPScreen", typeof(HD_LevelSelect1HUD));
+		go.transform.parent = transform;
+		goLSPScreen = (HD_LevelSelect1HUD)go.GetComponent("HD_LevelSelect1HUD");
+		mOBJC = new OBJInterface();
+		StartCoroutine(LoadContent());
 	}
 	
 	/// <summary>
@@ -126,14 +144,13 @@ public class HelpScreenCode : MonoBehaviour
 		}
 		yield return null;
 		
-		// Button 7 is hidden before Init; goLSPScreen is never assigned in the shown code, so it
-		// must be set before this point.
-		goLSPScreen.goButton7.SetVisible(false);
+		// Button 7 is hidden before Init; goLSPScreen is made in Start.
+		goLSPScreen.goButton7.ShowButton(false);
 		goLSPScreen.Init();
 		yield return null;
 		
 		// The model must finish loading before DrawObject, hence the frame yield between them;
-		// mOBJC also has to be set before this runs.
+		// mOBJC is made in Start.
 		mOBJC.LoadFile("Models/playboy_throwdown_01");
 		yield return null;
 		mOBJC.DrawObject();
@@ -144,9 +161,9 @@ public class HelpScreenCode : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Unity does not call OnFixedUpdate by itself, unlike FixedUpdate.
+	/// Unity's per-step callback.
 	/// </summary>
-	void OnFixedUpdate ()
+	void FixedUpdate ()
 	{
 	}
 }

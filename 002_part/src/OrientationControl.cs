@@ -9,12 +9,15 @@ using UnityEngine;
 // To work in Manual Mode, add the OrientationControl script to Component/Scripts/SpecialEffects in the
 // inspector. No prefab is used. The Semi-Automatic mode requires the use of the SemiAuto_OrientationControl
 // Prefab. The Automatic Mode requires the use of the Auto_OrientationControl Prefab.
-public class OrientationControl : MonoBehaviour
+public partial class OrientationControl : MonoBehaviour
 {
 	// Decide whether or not to test GUI.matrix behaviour on hdpi devices in non-retina mode. GUI.matrix behaviour
 	// is odd on these devices because the GUI.matrix transformation anchor automatically gets shifted by the source orientation.
 	public bool testRetinaDisplay = false; 						
 	
+	/// <summary>
+	/// Two resource roots, one for normal-density screens and one for double-density screens.
+	/// </summary>
 	public string resourcePath100Percent = "Interface/Sprites/100Percent";	// Resource path of 100 percent res files.
 	public string resourcePath200Percent = "Interface/Sprites/200Percent"; 	// Resource path of 200 percent res files.
 	
@@ -36,6 +39,10 @@ public class OrientationControl : MonoBehaviour
 	
 	public bool rotateCamerasWithMatrixAngle		= true;					// Have the cameras rotate with the GUI.matrix? Generally this should be the default setting of true.
 	
+	/// <summary>
+	/// cams, camPortraitFOV and camLandscapeFOV are parallel arrays, so entry i of each FOV array
+	/// belongs to cams[i] and they should keep the same length.
+	/// </summary>
 	public Camera[] cams;													// Registered cameras.
 	
 	public bool adjustCameraFOV 					= false;				// this feature is experimental.
@@ -59,6 +66,9 @@ public class OrientationControl : MonoBehaviour
 	private float prevOffsetAngle;											// Previous offset angle.
 	public float scaleFactor 					 	= 1.0f;					// The GUI.matrix scaling factor. This is automatically computed. Generally you should not worry about this variable's setting.
 	private float prevScaleFactor;											// Previous scale factor.
+	/// <summary>
+	/// Kept public so GUI drawing code can read it when it applies rotation and scaling.
+	/// </summary>
 	public Matrix4x4 guiMatrix						  		= Matrix4x4.TRS(new Vector3(0.0f,0.0f,0.0f), new Quaternion(0.0f,0.0f,0.0f,0.0f), new Vector3(1.0f,1.0f,1.0f));		// GUI.matrix variable.
 	private Quaternion quat;																														// Quaternion variable. Always equals identity.
 
@@ -101,6 +111,10 @@ public class OrientationControl : MonoBehaviour
 		}
 	}
 	
+	/// <summary>
+	/// The overload taking arrays receives cameras with their landscape and portrait FOVs in the
+	/// same index order as cams.
+	/// </summary>
 	public void SetupCameras(Camera[] camArr, float[] camLFOV, float[] camPFOV)
 	{
 		cams 				= camArr;			// set cameras

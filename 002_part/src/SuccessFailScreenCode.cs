@@ -1,6 +1,4 @@
 using UnityEngine;
-using Extensions;
-using NavigationModule;
 
 /// <summary>
 /// Results screen component. It is attached to a GameObject, so Unity calls Awake, Start and
@@ -241,10 +239,9 @@ public class SuccessFailScreenCode : MonoBehaviour
 
  
     /// <summary>
-    /// Unity does not call this name by itself, because its per-step callback is FixedUpdate. It
-    /// runs only if something calls it directly.
+    /// Unity's per-step callback.
     /// </summary>
-    void OnFixedUpdate()
+    void FixedUpdate()
     {
      
     }

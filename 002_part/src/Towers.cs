@@ -1,5 +1,4 @@
 using UnityEngine;
-using Extensions;
 
 /// <summary>
 /// Base class for turrets. Subclasses override the virtual lifecycle methods, and callers can
@@ -37,6 +36,10 @@ public class Towers
     /// The upgrade level starts at 0 for a newly built turret.
     /// </summary>
     public int mUpgradeLevel = 0;
+    /// <summary>
+    /// The damage of one of its shots.
+    /// </summary>
+    public float mStrength;
     public CapsuleCollider mCollider;
     public Towers(string name)
     {

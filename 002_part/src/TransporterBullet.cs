@@ -114,6 +114,7 @@ public void update()
 										(Bullet.BType)Bullet.BType.BT_ENEMY);
 
 			
+			flare = (HUDQuad)new GameObject("Flare", typeof(HUDQuad)).GetComponent("HUDQuad");
 			flare.SetWaveData(8, (28.0f), 1.5f, Random.Range(0.0f, 4.0f), 1);			
 			
 			
