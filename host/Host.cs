@@ -71,10 +71,11 @@ public static class Host
 		return true;
 	}
 
-	/// <summary>Every object: active or not, position, scale, parent and components.</summary>
+	/// <summary>The scene and screen, then every object: active or not, position, scale, parent and components.</summary>
 	public static string List()
 	{
 		StringBuilder sb = new StringBuilder();
+		sb.AppendFormat("scene {0}, screen {1}x{2}, orientation {3}\n", Application.loadedLevelName, Screen.width, Screen.height, Screen.orientation);
 		foreach (GameObject go in Engine.Objects)
 		{
 			Transform t = go.transform;
