@@ -71,7 +71,7 @@ public static class Host
 		return true;
 	}
 
-	/// <summary>The scene and screen, then every object: active or not, position, scale, parent and components.</summary>
+	/// <summary>The scene and screen, then every object: active or not, position, rotation, scale, parent and components.</summary>
 	public static string List()
 	{
 		StringBuilder sb = new StringBuilder();
@@ -79,7 +79,7 @@ public static class Host
 		foreach (GameObject go in Engine.Objects)
 		{
 			Transform t = go.transform;
-			sb.AppendFormat("{0} [{1}] pos {2} scale {3}", go.name, go.active ? "active" : "inactive", t.position, t.localScale);
+			sb.AppendFormat("{0} [{1}] pos {2} rot {3} scale {4}", go.name, go.active ? "active" : "inactive", t.position, t.eulerAngles, t.localScale);
 			if (t.parent != null) sb.Append(" under \"" + t.parent.name + "\"");
 			string[] parts = go.GetComponentsInChildren(typeof(Component)).Where(c => c.gameObject == go && !(c is Transform)).Select(c => c.GetType().Name).ToArray();
 			sb.AppendLine(parts.Length > 0 ? ": " + string.Join(", ", parts) : "");

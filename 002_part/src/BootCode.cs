@@ -70,6 +70,7 @@ public class BootCode : MonoBehaviour
         // High layer value keeps the splash drawn above other HUD quads.
         HQ.SetLayer(500, 20);
         HQ.SetParent(go1);
+        Debug.Log("Splash screen up: " + mSplashScreen.name);
 
         // Once the splash is up, on to the front end.
         yield return null;
