@@ -60,7 +60,6 @@ namespace UnityEngine
 		public static int width = 960;
 		public static int height = 640;
 		public static ScreenOrientation orientation = ScreenOrientation.AutoRotation;
-		public static bool fullScreen = true;
 	}
 
 	public static class Time
@@ -68,7 +67,6 @@ namespace UnityEngine
 		static DateTime sStart = DateTime.UtcNow;
 		public static float timeScale = 1f;
 		public static float deltaTime { get; private set; }
-		public static float time { get; private set; }
 		public static int frameCount { get; private set; }
 		public static float realtimeSinceStartup { get { return (float)(DateTime.UtcNow - sStart).TotalSeconds; } }
 
@@ -77,11 +75,10 @@ namespace UnityEngine
 			// Frames are paced at the target frame rate (60 when none is set), scaled by timeScale.
 			int rate = Application.targetFrameRate > 0 ? Application.targetFrameRate : 60;
 			deltaTime = timeScale / rate;
-			time += deltaTime;
 			frameCount++;
 		}
 
-		internal static void Reset() { timeScale = 1f; deltaTime = 0; time = 0; frameCount = 0; Application.targetFrameRate = -1; }
+		internal static void Reset() { timeScale = 1f; deltaTime = 0; frameCount = 0; Application.targetFrameRate = -1; }
 	}
 
 	public static class Application
@@ -126,7 +123,6 @@ namespace UnityEngine
 		public static void SetInt(string key, int value) { Prefs[key] = value; }
 		public static void SetFloat(string key, float value) { Prefs[key] = value; }
 		public static void SetString(string key, string value) { Prefs[key] = value; }
-		public static bool HasKey(string key) { return Prefs.ContainsKey(key); }
 
 		public static void Save()
 		{

@@ -30,7 +30,6 @@ namespace UnityEngine
 		public Material(Material source) { shader = source.shader; mainTexture = source.mainTexture; name = source.name; mColors = new Dictionary<string, Color>(source.mColors); }
 		public void SetColor(string propertyName, Color color) { mColors[propertyName] = color; }
 		public Color GetColor(string propertyName) { Color c; return mColors.TryGetValue(propertyName, out c) ? c : Color.white; }
-		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
 	}
 
 	public class Mesh : Object
