@@ -10,7 +10,7 @@ using UnityEngine;
 
 public static class Host
 {
-	public const string Help = "commands: frames N | click X Y | touch PHASE X Y | pref KEY VALUE | load SCENE | list | quit";
+	public const string Help = "commands: frames N | click X Y | touch PHASE X Y [FINGER] | pref KEY VALUE | load SCENE | list | quit";
 
 	static void Main()
 	{
@@ -53,7 +53,8 @@ public static class Host
 				Engine.Frame();
 				break;
 			case "touch/4":
-				Input.SetTouch((TouchPhase)Enum.Parse(typeof(TouchPhase), w[1], true), Number(w[2]), Number(w[3]));
+			case "touch/5":
+				Input.SetTouch((TouchPhase)Enum.Parse(typeof(TouchPhase), w[1], true), Number(w[2]), Number(w[3]), w.Length > 4 ? int.Parse(w[4]) : 0);
 				Engine.Frame();
 				break;
 			case "pref/3":
@@ -81,7 +82,7 @@ public static class Host
 			Transform t = go.transform;
 			sb.AppendFormat("{0} [{1}] pos {2} rot {3} scale {4}", go.name, go.active ? "active" : "inactive", t.position, t.eulerAngles, t.localScale);
 			if (t.parent != null) sb.Append(" under \"" + t.parent.name + "\"");
-			string[] parts = go.GetComponentsInChildren(typeof(Component)).Where(c => c.gameObject == go && !(c is Transform)).Select(c => c.GetType().Name).ToArray();
+			string[] parts = go.GetComponentsInChildren(typeof(Component), true).Where(c => c.gameObject == go && !(c is Transform)).Select(c => c.GetType().Name).ToArray();
 			sb.AppendLine(parts.Length > 0 ? ": " + string.Join(", ", parts) : "");
 		}
 		return sb.ToString();

@@ -99,6 +99,9 @@ public class TextAndExampleTests
 		Assert.Equal(90.0f, target.eulerAngles.y, 2);
 		Play.Do("touch Ended 240 320", "touch Began 480 640", "touch Moved 720 640");
 		Assert.Equal(90.0f, target.eulerAngles.y, 2);
+		// Finger 0 begins outside, finger 1 inside; once finger 0 lifts, finger 1 still turns the target.
+		Play.Do("touch Began 480 640 0", "touch Began 480 320 1", "touch Ended 480 640 0", "touch Moved 720 320 1");
+		Assert.Equal(270.0f, target.eulerAngles.y, 2);
 	}
 
 	[Fact]

@@ -8,6 +8,7 @@ public partial class ExampleInput : MonoBehaviour
 	public virtual void Update ()
 	{
 		// The array only grows, never shrinks, so slots keep state when fewer fingers are down.
+		// Slots are by finger id; a new finger takes the lowest id not down, so ids stay below the most fingers seen.
 		if (fingerStartArea == null || fingerStartArea.Length < Input.touchCount)
 		{
 			System.Array.Resize(ref fingerStartArea, Input.touchCount);
@@ -25,12 +26,12 @@ public partial class ExampleInput : MonoBehaviour
 				Vector2 touchArea = new Vector2(touchStart.position.x / Screen.width, touchStart.position.y / Screen.height);
 				if(touchArea.x >= touchSensitiveArea.xMin && touchArea.x <= touchSensitiveArea.xMax && touchArea.y >= touchSensitiveArea.y && touchArea.y <= touchSensitiveArea.yMax)
 				{	// we are within the touch area
-					fingerStartArea[i] = 1;
+					fingerStartArea[touchStart.fingerId] = 1;
 					Debug.Log("in area");
 				}
 				else
 				{	// we're outside the touch area
-					fingerStartArea[i] = 2;
+					fingerStartArea[touchStart.fingerId] = 2;
 					Debug.Log("outside area");
 				}
 				// This value is saved but never read here.
@@ -39,7 +40,7 @@ public partial class ExampleInput : MonoBehaviour
 			// finger is either moving or staying stationary
 			else if(touchStart.phase == TouchPhase.Stationary || touchStart.phase == TouchPhase.Moved)
 			{	// rotate target so that finger x - pos == target rotation
-				if(fingerStartArea[i] == 1)
+				if(fingerStartArea[touchStart.fingerId] == 1)
 				{
 					Vector3 angles = target.eulerAngles;
 					// Finger x maps linearly to yaw, e.g. x = 480 on a 960-wide screen gives 180
@@ -51,7 +52,7 @@ public partial class ExampleInput : MonoBehaviour
 			// finger has been removed from the screen
 			else if(touchStart.phase == TouchPhase.Ended)
 			{
-				fingerStartArea[i] = 0;
+				fingerStartArea[touchStart.fingerId] = 0;
 			}
 		}	
 	}

@@ -28,7 +28,8 @@ public void ShowBase(bool bShow)
 	Object[] kids;
 	
 	// Includes the base's own transform, so the base itself is toggled too.
-	kids = goBase.GetComponentsInChildren(typeof(Transform));
+	// Inactive ones are included as well, so a hidden base can be shown again.
+	kids = goBase.GetComponentsInChildren(typeof(Transform), true);
 
 	foreach (Object co in kids)
 	{

@@ -151,10 +151,10 @@ public void InitFont(Material srcMat, TextAsset txt, Vector2 offset)
 	{
 	LetterData info = (LetterData)mLetterInfo[i];
 	// UVs are pixel positions over texture size, e.g. left 64 on a 256-wide texture gives u1 0.25.
-	info.mU1 = ((float)info.mLeft) / ((float)srcMat.mainTexture.width);
-	info.mV1 = ((float)info.mHeightAdjust) / ((float)srcMat.mainTexture.height);
-    info.mU2 = ((float)info.mLeft + (float)info.mWidth) / ((float)srcMat.mainTexture.width);
-    info.mV2 = (info.mHeightAdjust+((float)info.mHeight)) / ((float)srcMat.mainTexture.height);
+	info.mU1 = ((float)info.mLeft) / ((float)mat.mainTexture.width);
+	info.mV1 = ((float)info.mHeightAdjust) / ((float)mat.mainTexture.height);
+    info.mU2 = ((float)info.mLeft + (float)info.mWidth) / ((float)mat.mainTexture.width);
+    info.mV2 = (info.mHeightAdjust+((float)info.mHeight)) / ((float)mat.mainTexture.height);
 	}
 
 	

@@ -50,7 +50,7 @@ public void update()
 			bid = GameData.Instance.mHostRef.AddBullet((GameObject)GameData.Instance.mHostRef.BulletPrefab, 
 										(Vector3)mMesh.transform.position,
 										(Vector3)(new Vector3(0, -1, 0)),
-										(float)GameData.Instance.mHostRef.fighterTurret.mStrength,
+										(float)mStrength,
 										(Bullet.BType)Bullet.BType.BT_ENEMY);
 
 			

@@ -75,7 +75,9 @@ public void UnPause()
 	{
 		for(int i=0; i<mItems.Count; i++)
 		{
-		((GTimerItem)mItems[i]).mPauseCounter--;
+		// A timer added while paused has nothing to undo, so it stays at zero and runs.
+		if(((GTimerItem)mItems[i]).mPauseCounter > 0)
+			((GTimerItem)mItems[i]).mPauseCounter--;
 		}
 	}
 

@@ -75,10 +75,11 @@ public partial class OrientationControl : MonoBehaviour
 	public bool orientationIsLandscape				= true;					// Publicly available variable determining if current orientation is in Landscape mode or not.
 
 	// Screen Size Constants Set From A Script Derived From Your Project HI_Res Screen Size Constants
-	public int screenWidth							= Screen.width;			// Current screen width.
-	public int screenHeight							= Screen.height;		// Cureent screen height.
-	private int savedScreenWidth 					= Screen.width;			// Saved screen width.
-	private int savedScreenHeight					= Screen.height;		// Saved screen height.
+	// (read in Awake: Screen may not be read from a field initializer).
+	public int screenWidth;														// Current screen width.
+	public int screenHeight;													// Cureent screen height.
+	private int savedScreenWidth;												// Saved screen width.
+	private int savedScreenHeight;												// Saved screen height.
 
 	// GUI.matrix Constants
 	private float aspectRatioLandscape				= 1.0f;					// Matrix related aspect ratios.
@@ -102,6 +103,8 @@ public partial class OrientationControl : MonoBehaviour
 		if (s_Instance == null) {
 			s_Instance = this;
 			DontDestroyOnLoad(this); // don't destroy on level load
+			screenWidth = savedScreenWidth = Screen.width;
+			screenHeight = savedScreenHeight = Screen.height;
 			SetupDeviceOrientationAngles(); // setup device orientation angles
 			SetupCameras(); // setup cameras
 			DetermineScreenDimensions(); // figure out screen dims and establish HI_Res relatd variables.

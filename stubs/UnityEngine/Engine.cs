@@ -18,6 +18,7 @@ namespace UnityEngine
 		static Dictionary<string, Action> sScenes = new Dictionary<string, Action>();
 		static string sPendingLevel;
 		static bool sInFrame;
+		internal static bool sConstructing;
 
 		/// <summary>Every live object, in creation order.</summary>
 		public static IList<GameObject> Objects { get { return sObjects.AsReadOnly(); } }
@@ -194,10 +195,17 @@ namespace UnityEngine
 			return go;
 		}
 
-		internal static void Collect(GameObject go, Type t, List<Component> found)
+		// An inactive object's components are left out unless asked for; its children are still looked at.
+		internal static void Collect(GameObject go, Type t, bool includeInactive, List<Component> found)
 		{
-			foreach (Component c in go.mComponents) if (t.IsInstanceOfType(c)) found.Add(c);
-			foreach (Transform child in go.transform.mChildren) Collect(child.gameObject, t, found);
+			if (go.active || includeInactive) foreach (Component c in go.mComponents) if (t.IsInstanceOfType(c)) found.Add(c);
+			foreach (Transform child in go.transform.mChildren) Collect(child.gameObject, t, includeInactive, found);
+		}
+
+		// As in Unity, a script's constructor or field initializer may not ask the engine for its state.
+		internal static void NotInConstructor(string member)
+		{
+			if (sConstructing) throw new ArgumentException(member + " is not allowed to be called from a constructor or field initializer; call it in Awake or Start instead.");
 		}
 
 		internal static Type FindType(string name)

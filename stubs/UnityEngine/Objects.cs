@@ -64,7 +64,10 @@ namespace UnityEngine
 		public Component AddComponent(Type t)
 		{
 			Check();
-			Component c = (Component)Activator.CreateInstance(t);
+			Engine.sConstructing = true;
+			Component c;
+			try { c = (Component)Activator.CreateInstance(t); }
+			finally { Engine.sConstructing = false; }
 			c.mGameObject = this;
 			mComponents.Add(c);
 			Engine.Added(c);
@@ -85,10 +88,10 @@ namespace UnityEngine
 			return null;
 		}
 
-		public Component[] GetComponentsInChildren(Type t)
+		public Component[] GetComponentsInChildren(Type t, bool includeInactive = false)
 		{
 			List<Component> found = new List<Component>();
-			Engine.Collect(this, t, found);
+			Engine.Collect(this, t, includeInactive, found);
 			return found.ToArray();
 		}
 
@@ -112,7 +115,7 @@ namespace UnityEngine
 		public GUITexture guiTexture { get { return (GUITexture)GetComponent(typeof(GUITexture)); } }
 		public Component GetComponent(Type t) { return mGameObject.GetComponent(t); }
 		public Component GetComponent(string type) { return mGameObject.GetComponent(type); }
-		public Component[] GetComponentsInChildren(Type t) { return mGameObject.GetComponentsInChildren(t); }
+		public Component[] GetComponentsInChildren(Type t, bool includeInactive = false) { return mGameObject.GetComponentsInChildren(t, includeInactive); }
 		public void SendMessage(string methodName, object value) { Engine.Send(mGameObject, methodName, value, false); }
 		public void SendMessageUpwards(string methodName) { Engine.Send(mGameObject, methodName, null, true); }
 		internal Component CloneFor(GameObject go) { Component c = (Component)MemberwiseClone(); c.mGameObject = go; return c; }

@@ -13,6 +13,7 @@ namespace UnityEngine
 
 	public struct Touch
 	{
+		public int fingerId;
 		public Vector2 position;
 		public TouchPhase phase;
 	}
@@ -34,8 +35,16 @@ namespace UnityEngine
 		public static void Press(float x, float y) { sMouse = new Vector3(x, y, 0); sPress = true; }
 		/// <summary>Host: the left button is released on the next frame.</summary>
 		public static void Release() { sRelease = true; }
-		/// <summary>Host: one finger at (x, y) in the given phase for the next frame; after Ended it is gone.</summary>
-		public static void SetTouch(TouchPhase phase, float x, float y) { sTouches = new[] { new Touch { phase = phase, position = new Vector2(x, y) } }; }
+		/// <summary>Host: a finger at (x, y) in the given phase for the next frame; other fingers down stay, and after Ended it is gone.</summary>
+		public static void SetTouch(TouchPhase phase, float x, float y, int finger)
+		{
+			List<Touch> touches = new List<Touch>(sTouches);
+			Touch touch = new Touch { fingerId = finger, phase = phase, position = new Vector2(x, y) };
+			int i = touches.FindIndex(t => t.fingerId == finger);
+			if (i < 0) touches.Add(touch);
+			else touches[i] = touch;
+			sTouches = touches.ToArray();
+		}
 
 		internal static void BeginFrame()
 		{
@@ -47,9 +56,10 @@ namespace UnityEngine
 
 		internal static void EndFrame()
 		{
-			if (sTouches.Length == 0) return;
-			if (sTouches[0].phase == TouchPhase.Ended || sTouches[0].phase == TouchPhase.Canceled) sTouches = new Touch[0];
-			else sTouches[0].phase = TouchPhase.Stationary;
+			List<Touch> down = new List<Touch>();
+			foreach (Touch t in sTouches)
+				if (t.phase != TouchPhase.Ended && t.phase != TouchPhase.Canceled) { Touch still = t; still.phase = TouchPhase.Stationary; down.Add(still); }
+			sTouches = down.ToArray();
 		}
 
 		internal static void Reset() { sHeld = sWasHeld = sPress = sRelease = false; sMouse = Vector3.zero; sTouches = new Touch[0]; }
@@ -57,8 +67,8 @@ namespace UnityEngine
 
 	public static class Screen
 	{
-		public static int width = 960;
-		public static int height = 640;
+		public static int width { get { Engine.NotInConstructor("get_width"); return 960; } }
+		public static int height { get { Engine.NotInConstructor("get_height"); return 640; } }
 		public static ScreenOrientation orientation = ScreenOrientation.AutoRotation;
 	}
 
