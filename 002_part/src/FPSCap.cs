@@ -22,25 +22,21 @@ void Start()
 
 void LateUpdate()
 {
-float realtimeSinceStartup;
-double newTime;
-float val2;
-double val3;
-float val4;
+float newTime;
+float timeGap;
+float spareFrameTime;
 
-    this.oldTime = this.curTime;
-    realtimeSinceStartup = Time.realtimeSinceStartup;
-    newTime = System.Convert.ToDouble(realtimeSinceStartup);
-    // Both reads of realtimeSinceStartup are in the same frame, so val2 is normally zero.
-    val2 = ((float) newTime) - Time.realtimeSinceStartup;
-    val3 = (double) val2;
-    val4 = (1f / ((float) this.frameRate)) - Time.deltaTime;
+    oldTime = curTime;
+    newTime = Time.realtimeSinceStartup;
+    // Both reads of realtimeSinceStartup are in the same frame, so timeGap is normally zero.
+    timeGap = newTime - Time.realtimeSinceStartup;
+    spareFrameTime = (1f / frameRate) - Time.deltaTime;
     if (RealtimeSettings.rt_deltaTimeScaled)
     {
         // Time scale drops as frames run faster than target, rounded to tenths and clamped to
         // 0..1; e.g. target 30 with 0.02 s delta gives 1 - 0.0133, about 1.0.
-        Time.timeScale = 1f - val4;
-        Time.timeScale = Mathf.Abs((float) (Mathf.Round((float) (Time.timeScale * 10f)) * 0.1f));
+        Time.timeScale = 1f - spareFrameTime;
+        Time.timeScale = Mathf.Abs(Mathf.Round(Time.timeScale * 10f) * 0.1f);
         if (Time.timeScale > 1f)
         {
             Time.timeScale = 1f;
@@ -52,25 +48,25 @@ float val4;
     }
     else
     {
-        Application.targetFrameRate = this.frameRate;
+        Application.targetFrameRate = frameRate;
         // A gap over 10 ms freezes time for this frame.
-        if (val3 > 0.01)
+        if (timeGap > 0.01)
         {
             Time.timeScale = 0f;
-            this.curTime = ((float) newTime) + 0.001f;
+            curTime = newTime + 0.001f;
             RealtimeSettings.rt_AddSetupTime(0.001f * 49.901f);
             return;
         }
-        if (val3 > ((0.01666666f * RealtimeSettings.rt_timeScale) * 1.1))
+        if (timeGap > ((0.01666666f * RealtimeSettings.rt_timeScale) * 1.1))
         {
-            val2 += 0.01666666f * RealtimeSettings.rt_timeScale;
+            timeGap += 0.01666666f * RealtimeSettings.rt_timeScale;
             RealtimeSettings.rt_AddSetupTime(0.01666666f * 49.901f * RealtimeSettings.rt_timeScale);
         }
-        if (val2 < 0f)
+        if (timeGap < 0f)
         {
-            val2 = 0f;
+            timeGap = 0f;
         }
-        this.curTime = ((float) newTime) + val2;
+        curTime = newTime + timeGap;
     }
 }
 }
