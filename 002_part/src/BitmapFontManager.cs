@@ -74,11 +74,10 @@ void InitLetterData(Vector2 offset)
 	else
 		{
 		SimpleSaxParser myParser      = new SimpleSaxParser();
-		bool fileFound = myParser.parse(LetterDataTxt.text, 0);
+		myParser.parse(LetterDataTxt.text, 0);
 		
 		for(int i = 0; i < myParser.object_count("fnt_chars"); i++)
 			{
-			int c;
 			int theWidth;
 			int theHeight;
 			int theLeft;
@@ -87,7 +86,6 @@ void InitLetterData(Vector2 offset)
 			int theUC;
 			int heightAdjust = 0;
 			
-			c = myParser.getelementi("fnt_chars", i, "glyph", "width");
 			theWidth = myParser.getelementi("fnt_chars", i, "glyph", "width");
 			theHeight = myParser.getelementi("fnt_chars", i, "glyph", "height");
 			theLeft = myParser.getelementi("fnt_chars", i, "glyph", "left");
@@ -238,10 +236,10 @@ public void SetOutlineSize(float newSize)
 	for(int i=0; i<mLetterInfo.Count; i++)
 	{
 	LetterData info = (LetterData)mLetterInfo[i];
-	info.mU1 = ((float)info.mLeft - (float)mOutlineSize) / ((float)mat.mainTexture.width);
+	info.mU1 = ((float)info.mLeft - mOutlineSize) / ((float)mat.mainTexture.width);
 	info.mV1 = ((float)info.mHeightAdjust - mOutlineSize) / ((float)mat.mainTexture.height);
     info.mU2 = ((float)info.mLeft + (float)info.mWidth + mOutlineSize) / ((float)mat.mainTexture.width);
-    info.mV2 = (float)(info.mHeightAdjust+(float)info.mHeight + mOutlineSize) / ((float)mat.mainTexture.height);
+    info.mV2 = (info.mHeightAdjust+(float)info.mHeight + mOutlineSize) / ((float)mat.mainTexture.height);
 	}
 	}
 }

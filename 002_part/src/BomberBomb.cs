@@ -46,12 +46,11 @@ public void update()
 			{
 
 			Debug.Log("DROP BOMB!!!");
-			int bid;
-			bid = GameData.Instance.mHostRef.AddBullet((GameObject)GameData.Instance.mHostRef.BulletPrefab, 
-										(Vector3)mMesh.transform.position,
-										(Vector3)(new Vector3(0, -1, 0)),
-										(float)mStrength,
-										(Bullet.BType)Bullet.BType.BT_ENEMY);
+			GameData.Instance.mHostRef.AddBullet(GameData.Instance.mHostRef.BulletPrefab, 
+										mMesh.transform.position,
+										new Vector3(0, -1, 0),
+										mStrength,
+										Bullet.BType.BT_ENEMY);
 
 			
 			GameData.Instance.mHostRef.PlayExplodeSounds(mMesh.transform.position.z);

@@ -106,16 +106,15 @@ public void update()
 		    newFlare.rescaleTime = 0.0f;
 		    newFlare.finalScale = 0.1f;
 			
-			int bid;
-			bid = GameData.Instance.mHostRef.AddBullet((GameObject)GameData.Instance.mHostRef.BulletPrefab, 
-										(Vector3)mMesh.transform.position,
-										(Vector3)(-shootHeading),
-										(float)mStrength,
-										(Bullet.BType)Bullet.BType.BT_ENEMY);
+			GameData.Instance.mHostRef.AddBullet(GameData.Instance.mHostRef.BulletPrefab, 
+										mMesh.transform.position,
+										-shootHeading,
+										mStrength,
+										Bullet.BType.BT_ENEMY);
 
 			
 			flare = (HUDQuad)new GameObject("Flare", typeof(HUDQuad)).GetComponent("HUDQuad");
-			flare.SetWaveData(8, (28.0f), 1.5f, Random.Range(0.0f, 4.0f), 1);			
+			flare.SetWaveData(8, 28.0f, 1.5f, Random.Range(0.0f, 4.0f), 1);			
 			
 			
 			flare.SetPos(new Vector3(mMesh.transform.position.x + shootHeading.x * 5.0f, mMesh.transform.position.y - 150.0f, mMesh.transform.position.z + shootHeading.z * 5.0f));
