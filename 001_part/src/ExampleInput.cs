@@ -16,43 +16,43 @@ public partial class ExampleInput : MonoBehaviour
 		int i = 0;
 		for (i=0; i < Input.touchCount; i++)
 		{
-			Touch touchStart = Input.touches[i];
+			Touch touch = Input.touches[i];
 			// finger one started touch somewhere on the screen
-			if(touchStart.phase == TouchPhase.Began)
+			if(touch.phase == TouchPhase.Began)
 			{
 				// 1 marks a touch that began inside the area, 2 outside, 0 after release; only 1
 				// rotates.
 				// The area is in fractions of the screen, so the touch is compared as one too.
-				Vector2 touchArea = new Vector2(touchStart.position.x / Screen.width, touchStart.position.y / Screen.height);
+				Vector2 touchArea = new Vector2(touch.position.x / Screen.width, touch.position.y / Screen.height);
 				if(touchArea.x >= touchSensitiveArea.xMin && touchArea.x <= touchSensitiveArea.xMax && touchArea.y >= touchSensitiveArea.y && touchArea.y <= touchSensitiveArea.yMax)
 				{	// we are within the touch area
-					fingerStartArea[touchStart.fingerId] = 1;
+					fingerStartArea[touch.fingerId] = 1;
 					Debug.Log("in area");
 				}
 				else
 				{	// we're outside the touch area
-					fingerStartArea[touchStart.fingerId] = 2;
+					fingerStartArea[touch.fingerId] = 2;
 					Debug.Log("outside area");
 				}
 				// This value is saved but never read here.
 				startAngle = target.eulerAngles.y;
 			}
 			// finger is either moving or staying stationary
-			else if(touchStart.phase == TouchPhase.Stationary || touchStart.phase == TouchPhase.Moved)
+			else if(touch.phase == TouchPhase.Stationary || touch.phase == TouchPhase.Moved)
 			{	// rotate target so that finger x - pos == target rotation
-				if(fingerStartArea[touchStart.fingerId] == 1)
+				if(fingerStartArea[touch.fingerId] == 1)
 				{
 					Vector3 angles = target.eulerAngles;
 					// Finger x maps linearly to yaw, e.g. x = 480 on a 960-wide screen gives 180
 					// degrees.
-					angles.y = Mathf.Lerp(0, 360, (touchStart.position.x / Screen.width));
+					angles.y = Mathf.Lerp(0, 360, (touch.position.x / Screen.width));
 					target.eulerAngles = angles;
 				}
 			}
 			// finger has been removed from the screen
-			else if(touchStart.phase == TouchPhase.Ended)
+			else if(touch.phase == TouchPhase.Ended)
 			{
-				fingerStartArea[touchStart.fingerId] = 0;
+				fingerStartArea[touch.fingerId] = 0;
 			}
 		}	
 	}

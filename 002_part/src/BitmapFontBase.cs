@@ -132,8 +132,8 @@ public class BitmapFontBase
 	mFontTexture = fontTexture;
 
 	mLayers = new ArrayList();
-	FontLayer loodoo = new FontLayer();
-	mLayers.Add(loodoo);
+	FontLayer fontLayer = new FontLayer();
+	mLayers.Add(fontLayer);
 	
 	
 	// Virtual call from a constructor: an override runs before any subclass constructor body, so
@@ -177,8 +177,8 @@ public class BitmapFontBase
     mFontTexture = fontTexture;
 
     mLayers = new ArrayList();
-    FontLayer loodoo = new FontLayer();
-    mLayers.Add(loodoo);
+    FontLayer fontLayer = new FontLayer();
+    mLayers.Add(fontLayer);
     
     
     InitFont();

@@ -52,8 +52,8 @@ public class BootCode : MonoBehaviour
 		//------------------
 		// Initialize	
         bLoadedData = false;
-        GameObject go1 = new GameObject("Splash Screen HUD", typeof(SplashScreenHUD));
-        SplashScreenHUD screen = (SplashScreenHUD)go1.GetComponent("SplashScreenHUD");
+        GameObject goSplashHUD = new GameObject("Splash Screen HUD", typeof(SplashScreenHUD));
+        SplashScreenHUD screen = (SplashScreenHUD)goSplashHUD.GetComponent("SplashScreenHUD");
 
 
         screen.splashScreen = mSplashScreen;
@@ -61,15 +61,15 @@ public class BootCode : MonoBehaviour
         // Waits one frame so the splash HUD component has run before the quad is parented to it.
         yield return new WaitForEndOfFrame();
 
-        GameObject gogoHUD = new GameObject("HUDQuad", typeof(HUDQuad));
-        HUDQuad HQ = (HUDQuad)gogoHUD.GetComponent("HUDQuad");
+        GameObject goHUDQuad = new GameObject("HUDQuad", typeof(HUDQuad));
+        HUDQuad HQ = (HUDQuad)goHUDQuad.GetComponent("HUDQuad");
         HQ.SetScreenMode(0);
         HQ.SetSize(mSplashScreen.width, mSplashScreen.height);
         HQ.SetPos(new Vector3(0, 0, 100.0f));
         HQ.SetMaterial(mSplashScreen.name, "XXChromeTemplate");
         // High layer value keeps the splash drawn above other HUD quads.
         HQ.SetLayer(500, 20);
-        HQ.SetParent(go1);
+        HQ.SetParent(goSplashHUD);
         Debug.Log("Splash screen up: " + mSplashScreen.name);
 
         // Once the splash is up, on to the front end.

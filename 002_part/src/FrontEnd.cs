@@ -70,14 +70,14 @@ void Update()
 //----------------
 void LockGameObjects()
 	{
-	GameObject dog;
+	GameObject go;
 	
 	// Find returns null for inactive or missing objects, so both must exist and be active.
-	dog = GameObject.Find("GZalrizoScreen");
-	dog.active = false; 
+	go = GameObject.Find("GZalrizoScreen");
+	go.active = false; 
 
-	dog = GameObject.Find("GFrontendEnv");
-	dog.active = false; 
+	go = GameObject.Find("GFrontendEnv");
+	go.active = false; 
 	}
 	
 void SetupManagers()

@@ -82,9 +82,9 @@ public void update()
 			shootHeading.x += rand;
 			shootHeading.y += rand;
 			
-			GameObject go1;
-			go1 = new GameObject("ExplodeParticles", typeof(ParticlesHUD));
-		    newFlare = (ParticlesHUD)go1.GetComponent("ParticlesHUD");
+			GameObject goParticles;
+			goParticles = new GameObject("ExplodeParticles", typeof(ParticlesHUD));
+		    newFlare = (ParticlesHUD)goParticles.GetComponent("ParticlesHUD");
 		    newFlare.particleCount = 15;
 		    newFlare.minScale = Random.Range(2.0f, 5.0f);
 			newFlare.maxScale = Random.Range(10.0f, 20.0f);
