@@ -9,13 +9,13 @@ public class CrateCode : MonoBehaviour
   // Use this for initialization
   private void Start()
   {
-      this.bCrateHit = false;
+      bCrateHit = false;
   }
 
   public void Hit()
   {
-      this.bCrateHit = true;
-      base.StartCoroutine(this.FallUp());
+      bCrateHit = true;
+      StartCoroutine(FallUp());
   }
 
   /// <summary>
@@ -23,7 +23,7 @@ public class CrateCode : MonoBehaviour
   /// </summary>
   private IEnumerator FallUp()
   {
-      GameObject.Find("GCrates").SendMessage("Hit", this.gameObject);
+      GameObject.Find("GCrates").SendMessage("Hit", gameObject);
       yield break;
   }
 
